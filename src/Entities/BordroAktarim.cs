@@ -1,0 +1,14 @@
+/*
+ * Holds a Kod and Adi pair, both strings, with no index declared.
+ */
+using Telvenor.Model.General;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace Alpha.Bordro.Model.Entities
+{
+    public class BordroAktarim : ModelBase
+    {
+        public string Kod { get; set; }
+        public string Adi { get; set; }
+    }
+}
