@@ -26,15 +26,15 @@ namespace Telvenor.Model.General
             {
                 var entity = modelBuilder.Entity(type);
                 var indexes = type.GetProperties()
-                    .Select(p => (Property: p, Key: p.GetCustomAttribute<IndexKeyAttribute>()))
-                    .Where(x => x.Key != null)
-                    .GroupBy(x => x.Key.IndexName);
+                    .Select(p => (Property: p, Attribute: p.GetCustomAttribute<IndexKeyAttribute>()))
+                    .Where(x => x.Attribute != null)
+                    .GroupBy(x => x.Attribute.IndexName);
                 foreach (var index in indexes)
                 {
-                    var columns = index.OrderBy(x => x.Key.Order).Select(x => x.Property.Name).ToList();
-                    if (index.Any(x => x.Key.IsletmeKontrol))
+                    var columns = index.OrderBy(x => x.Attribute.Order).Select(x => x.Property.Name).ToList();
+                    if (index.Any(x => x.Attribute.IsletmeKontrol))
                         columns.Insert(0, nameof(ModelBase.IsletmeId));
-                    entity.HasIndex(columns.ToArray(), index.Key).IsUnique(index.Any(x => x.Key.IsUnique));
+                    entity.HasIndex(columns.ToArray(), index.Key).IsUnique(index.Any(x => x.Attribute.IsUnique));
                 }
             }
         }
