@@ -12,7 +12,8 @@ using System.Linq;
 using Telvenor.Model.General;
 
 var file = args.Length > 0 ? args[0] : "bordro.db";
-var options = new DbContextOptionsBuilder<ModelContext>().UseSqlite($"Data Source={file}").Options;
+var options = new DbContextOptionsBuilder<ModelContext>().UseSqlite($"Data Source={file}")
+    .UseQueryTrackingBehavior(QueryTrackingBehavior.NoTracking).Options;
 using var context = new ModelContext(options);
 context.Database.EnsureDeleted();
 context.Database.EnsureCreated();
@@ -55,6 +56,5 @@ Console.WriteLine($"TblOptions Bordro/Genel/AsgariUcret = {option.ParamValue}");
 // A report row whose February amount is missing.
 context.Add(new R_BordroAsgariGecim { SicilNo = "0007", AdSoyad = "Ayşe Yılmaz", Ocak = 2000, Şubat = null, Mart = 2000 });
 context.SaveChanges();
-context.ChangeTracker.Clear();
 var rapor = context.Set<R_BordroAsgariGecim>().Single(r => r.SicilNo == "0007");
-Console.WriteLine($"R_BordroAsgariGecim {rapor.AdSoyad}: Ocak {rapor.Ocak}, Şubat {(rapor.Şubat == null ? "null" : rapor.Şubat.ToString())}");
+Console.WriteLine($"R_BordroAsgariGecim {rapor.AdSoyad}: Ocak {rapor.Ocak}, Şubat {rapor.Şubat?.ToString() ?? "null"}");
