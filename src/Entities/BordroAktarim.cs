@@ -2,7 +2,6 @@
  * Holds a Kod and Adi pair, both strings, with no index declared.
  */
 using Telvenor.Model.General;
-using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Alpha.Bordro.Model.Entities
 {

@@ -3,7 +3,6 @@
  * with an Aciklama and a MesaiSaatiMi flag.
  */
 using Telvenor.Model.General;
-using Alpha.Bordro.Model.ViewModel;
 using System;
 using System.ComponentModel.DataAnnotations.Schema;
 

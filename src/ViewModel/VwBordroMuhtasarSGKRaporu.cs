@@ -5,9 +5,7 @@
  * integers. The view therefore decides the text format of every amount.
  */
 using Telvenor.Model.General;
-using Alpha.Bordro.Model.Entities;
 using System;
-using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Alpha.Bordro.Model.ViewModel

@@ -3,7 +3,6 @@
  * BordroEklentiKesintiTanim, plus the text EklentiKesintiTur next to the integer Tur.
  */
 using Telvenor.Model.General;
-using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
 
 namespace Alpha.Bordro.Model.ViewModel

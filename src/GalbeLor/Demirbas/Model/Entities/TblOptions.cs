@@ -3,9 +3,7 @@
  * ParamValue is always text whatever ParamType says, so callers must parse it.
  */
 using Telvenor.Model.General;
-using System.ComponentModel.DataAnnotations;
 using System.ComponentModel.DataAnnotations.Schema;
-using System.Runtime.CompilerServices;
 
 namespace GalbeLor.Demirbas.Model.Entities {
 	[Table("TblOptions")]
